@@ -1,3 +1,5 @@
+using FlatSharp.Internal;
+
 namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C091497FB099C886C970905B370
 {
     /// <summary>

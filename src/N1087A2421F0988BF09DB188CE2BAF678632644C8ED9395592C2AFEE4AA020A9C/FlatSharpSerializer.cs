@@ -437,6 +437,8 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
         return __maxSize;
     }
 
+    public branetor.data_multimap.Map ParseGreedy<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        => throw new System.NotSupportedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
     public branetor.data_multimap.Map ParseGreedyMutable<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         => Helpers.Parse_GreedyMutable(buffer, args.Offset, args.DepthLimit);
     public branetor.data_multimap.Map ParseProgressive<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer

@@ -204,11 +204,11 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
             /// <summary>
             /// Gets or sets the value of the Data field.
             /// </summary>
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public override System.Nullable<System.Memory<byte>> Data
             {
                 // No caching: each get parses the field again and returns a fresh value from the
                 // buffer.
+                [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 get => ReadIndex0Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
                 // Lazy instances are read-only. Assigning Data always throws.
                 set => FSThrow.NotMutable();
@@ -334,9 +334,9 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
             /// <summary>
             /// Gets or sets the value of the Data field.
             /// </summary>
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public override System.Nullable<System.Memory<byte>> Data
             {
+                [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 get
                 {
                     // Bit 1 of __mask0 marks Data as already read. Because the mask, not the
@@ -468,8 +468,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
             /// <summary>
             /// Gets or sets the value of the Data field.
             /// </summary>
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            public override System.Nullable<System.Memory<byte>> Data { get => __index0Value; set => __index0Value = value; }
+            public override System.Nullable<System.Memory<byte>> Data { [MethodImpl(MethodImplOptions.AggressiveInlining)] get => __index0Value; [MethodImpl(MethodImplOptions.AggressiveInlining)] set => __index0Value = value; }
 
                         
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

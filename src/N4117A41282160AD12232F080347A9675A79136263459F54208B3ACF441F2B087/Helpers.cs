@@ -621,14 +621,14 @@ namespace FlatSharp.Compiler.Generated.N4117A41282160AD12232F080347A9675A7913626
         private static class tableMetadata_9fd334ad48834ce5b1a86e957df584de
         {
             public static readonly global::FlatSharp.Internal.TableFieldContext Id = new(
-                    propertyName: "branetor.data_multimap.MapEntry.Id",
-                    hasNonVirtualGetter: false,
-                    hasNonVirtualSetter: false);
+                    FullName: "branetor.data_multimap.MapEntry.Id",
+                    IsDeprecated: false,
+                    IsScalarType: false);
 
             public static readonly global::FlatSharp.Internal.TableFieldContext Values = new(
-                    propertyName: "branetor.data_multimap.MapEntry.Values",
-                    hasNonVirtualGetter: false,
-                    hasNonVirtualSetter: false);
+                    FullName: "branetor.data_multimap.MapEntry.Values",
+                    IsDeprecated: false,
+                    IsScalarType: false);
         }
     }
 }

@@ -13,7 +13,6 @@ namespace FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA1
     using global::System.Threading.Tasks;
     using global::FlatSharp;
     using global::FlatSharp.Internal;
-    using global::FlatSharp.Internal.Attributes;
 
     internal static class Helpers
     {
@@ -135,7 +134,7 @@ namespace FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA1
         /// use.
         /// </summary>
         [DebuggerDisplay("Lazy MapEntry")]
-        internal sealed class tableReader_8d6d55610ca44356a5e101723efdcd6c_Lazy<TInputBuffer> : global::branetor.string_multimap.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class tableReader_8d6d55610ca44356a5e101723efdcd6c_Lazy<TInputBuffer> : global::branetor.string_multimap.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : FlatSharp.IInputBuffer
         {
             private static readonly FlatSharp.FlatBufferDeserializationContext CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Lazy);
@@ -246,7 +245,7 @@ namespace FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA1
         /// marked by a bit in __mask0.
         /// </summary>
         [DebuggerDisplay("Progressive MapEntry")]
-        internal sealed class tableReader_8d6d55610ca44356a5e101723efdcd6c_Progressive<TInputBuffer> : global::branetor.string_multimap.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class tableReader_8d6d55610ca44356a5e101723efdcd6c_Progressive<TInputBuffer> : global::branetor.string_multimap.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : FlatSharp.IInputBuffer
         {
             private static readonly FlatSharp.FlatBufferDeserializationContext CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
@@ -374,7 +373,7 @@ namespace FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA1
         /// released or reused afterward and properties can be set freely.
         /// </summary>
         [DebuggerDisplay("GreedyMutable MapEntry")]
-        internal sealed class tableReader_8d6d55610ca44356a5e101723efdcd6c_GreedyMutable<TInputBuffer> : global::branetor.string_multimap.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
+        internal sealed class tableReader_8d6d55610ca44356a5e101723efdcd6c_GreedyMutable<TInputBuffer> : global::branetor.string_multimap.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, FlatSharp.Internal.IPoolableObjectDebug
             where TInputBuffer : FlatSharp.IInputBuffer
         {
             private static readonly FlatSharp.FlatBufferDeserializationContext CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);

@@ -124,6 +124,11 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
             return default(int) + FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F3140B3C17E8CED789AC29F2AD04.Helpers.GetMaxSize(root);
         }
 
+        public global::branetor.hashstring_map.Map ParseGreedy<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        {
+            throw new NotSupportedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
+        }
+
         /// <summary>
         /// args.Offset is the position of the root uoffset, not of the table itself;
         /// args.DepthLimit is the nesting budget passed down to the list parser.

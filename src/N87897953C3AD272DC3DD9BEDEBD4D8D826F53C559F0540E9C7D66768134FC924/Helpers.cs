@@ -1,3 +1,5 @@
+using FlatSharp.Internal;
+
 namespace FlatSharp.Compiler.Generated.N87897953C3AD272DC3DD9BEDEBD4D8D826F53C559F0540E9C7D66768134FC924
 {
     internal static class Helpers

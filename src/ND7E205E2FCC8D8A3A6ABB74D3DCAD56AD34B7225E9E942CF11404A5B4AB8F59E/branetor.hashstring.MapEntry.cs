@@ -147,7 +147,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
         /// throw.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Lazy MapEntry")]
-        internal sealed class tableReader_674da7b28ce4485aa811ed02b77b7be8_Lazy<TInputBuffer> : branetor.hashstring_map.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_674da7b28ce4485aa811ed02b77b7be8_Lazy<TInputBuffer> : branetor.hashstring_map.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             private bool __isRoot;
 
@@ -254,7 +254,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
         /// using the bits of __mask0.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Progressive MapEntry")]
-        internal sealed class tableReader_674da7b28ce4485aa811ed02b77b7be8_Progressive<TInputBuffer> : branetor.hashstring_map.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_674da7b28ce4485aa811ed02b77b7be8_Progressive<TInputBuffer> : branetor.hashstring_map.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             private bool __isRoot;
 
@@ -378,7 +378,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
         /// usable after the buffer changes. Its properties can be set.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("GreedyMutable MapEntry")]
-        internal sealed class tableReader_674da7b28ce4485aa811ed02b77b7be8_GreedyMutable<TInputBuffer> : branetor.hashstring_map.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.Internal.IPoolableObject, IPoolableObjectDebug where TInputBuffer : IInputBuffer
+        internal sealed class tableReader_674da7b28ce4485aa811ed02b77b7be8_GreedyMutable<TInputBuffer> : branetor.hashstring_map.MapEntry, FlatSharp.IFlatBufferDeserializedObject, FlatSharp.IPoolableObject, IPoolableObjectDebug where TInputBuffer : IInputBuffer
         {
             private bool __isRoot;
 
@@ -503,8 +503,8 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
             public readonly static FlatSharp.Internal.TableFieldContext Value;
             static tableMetadata_fa6a0827f1954c1e857757a132e379ac()
             {
-                FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableMetadata_fa6a0827f1954c1e857757a132e379ac.Id = new FlatSharp.Internal.TableFieldContext("branetor.hashstring_map.MapEntry.Id", required: false, deprecated: false);
-                FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableMetadata_fa6a0827f1954c1e857757a132e379ac.Value = new FlatSharp.Internal.TableFieldContext("branetor.hashstring_map.MapEntry.Value", required: false, deprecated: false);
+                FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableMetadata_fa6a0827f1954c1e857757a132e379ac.Id = new FlatSharp.Internal.TableFieldContext("branetor.hashstring_map.MapEntry.Id", false, false);
+                FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableMetadata_fa6a0827f1954c1e857757a132e379ac.Value = new FlatSharp.Internal.TableFieldContext("branetor.hashstring_map.MapEntry.Value", false, false);
             }
         }
     }

@@ -141,7 +141,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 				short remainingDepth,
 				global::FlatSharp.Internal.TableFieldContext fieldContext)
 			{
-				if (!global::FlatSharp.Internal.ObjectPool.TryGet(out GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_Lazy<TInputBuffer>? vector))
+				if (!global::FlatSharp.ObjectPool.TryGet(out GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_Lazy<TInputBuffer>? vector))
 				{
 					vector = new GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_Lazy<TInputBuffer>();
 				}
@@ -193,7 +193,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
                     fieldContext = null;
                     remainingDepth = -1;
 
-                    global::FlatSharp.Internal.ObjectPool.Return(this);
+                    global::FlatSharp.ObjectPool.Return(this);
 				}
 			}
 			
@@ -278,7 +278,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 				short remainingDepth,
 				global::FlatSharp.Internal.TableFieldContext fieldContext)
 			{
-				if (!global::FlatSharp.Internal.ObjectPool.TryGet(out GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_Progressive<TInputBuffer>? vector))
+				if (!global::FlatSharp.ObjectPool.TryGet(out GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_Progressive<TInputBuffer>? vector))
 				{
 					vector = new GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_Progressive<TInputBuffer>();
 				}
@@ -344,7 +344,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
                         }
 
 						System.Buffers.ArrayPool<TableHelpers.tableReader_c8887f2161f14d9b8abf8babdc896d95_Progressive<TInputBuffer>[]>.Shared.Return(items, clearArray: false);
-						global::FlatSharp.Internal.ObjectPool.Return(this);
+						global::FlatSharp.ObjectPool.Return(this);
 					}
 				}
 			}
@@ -483,7 +483,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 				int count = (int)buffer.ReadUInt(offset);
 				offset += 4;
 				
-				if (!global::FlatSharp.Internal.ObjectPool.TryGet(out GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_GreedyMutable<TInputBuffer>? vector))
+				if (!global::FlatSharp.ObjectPool.TryGet(out GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_GreedyMutable<TInputBuffer>? vector))
 				{
 					vector = new GeneratedVector_0e28172406c96d527bb4f0bce4dace7f_GreedyMutable<TInputBuffer>(count);
 				}
@@ -513,7 +513,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 				if (force && System.Threading.Interlocked.Exchange(ref inUse, 0) != 0)
 				{
 					this.list.Clear();
-					global::FlatSharp.Internal.ObjectPool.Return(this);
+					global::FlatSharp.ObjectPool.Return(this);
 				}
 			}
 			
