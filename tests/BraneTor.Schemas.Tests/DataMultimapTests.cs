@@ -49,4 +49,23 @@ public class DataMultimapTests : StringKeyedMapTests<Map, MapEntry>
             Values.AssertBytes(expected.Values[i].Data, actual.Values[i].Data);
         }
     }
+
+    [Theory]
+    [MemberData(nameof(AllModes))]
+    public void ValuesVectorReturnedToPoolIsReusedForTheNextParse(FlatBufferDeserializationOption mode)
+    {
+        var first = this.Parse(this.Write(this.NewMap(this.NewEntries(4))), mode).Entries[3].Values;
+        _ = first.ToList(); // fills every cached row of a Progressive vector
+        ((IPoolableObject)first).ReturnToPool(force: true);
+
+        var second = this.Parse(this.Write(this.NewMap(this.NewEntries(1, first: 2))), mode).Entries[0].Values;
+
+        Assert.Same(first, second);
+        var expected = this.NewEntry(2).Values;
+        Assert.Equal(expected.Count, second.Count);
+        for (int i = 0; i < expected.Count; i++)
+        {
+            Values.AssertBytes(expected[i].Data, second[i].Data);
+        }
+    }
 }

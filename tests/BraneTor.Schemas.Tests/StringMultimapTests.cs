@@ -38,4 +38,18 @@ public class StringMultimapTests : StringKeyedMapTests<Map, MapEntry>
             Assert.Equal(expected.Values[i], actual.Values[i]);
         }
     }
+
+    [Theory]
+    [MemberData(nameof(AllModes))]
+    public void ValuesVectorReturnedToPoolIsReusedForTheNextParse(FlatBufferDeserializationOption mode)
+    {
+        var first = this.Parse(this.Write(this.NewMap(this.NewEntries(4))), mode).Entries[3].Values;
+        _ = first.ToList(); // fills every cached row of a Progressive vector
+        ((IPoolableObject)first).ReturnToPool(force: true);
+
+        var second = this.Parse(this.Write(this.NewMap(this.NewEntries(1, first: 2))), mode).Entries[0].Values;
+
+        Assert.Same(first, second);
+        Assert.Equal(Values.Strings(2), second);
+    }
 }
