@@ -61,11 +61,6 @@ public class DataMultimapTests : StringKeyedMapTests<Map, MapEntry>
         var second = this.Parse(this.Write(this.NewMap(this.NewEntries(1, first: 2))), mode).Entries[0].Values;
 
         Assert.Same(first, second);
-        var expected = this.NewEntry(2).Values;
-        Assert.Equal(expected.Count, second.Count);
-        for (int i = 0; i < expected.Count; i++)
-        {
-            Values.AssertBytes(expected[i].Data, second[i].Data);
-        }
+        this.AssertSameEntry(this.NewEntry(2), new MapEntry { Id = this.KeyOf(2), Values = second });
     }
 }
