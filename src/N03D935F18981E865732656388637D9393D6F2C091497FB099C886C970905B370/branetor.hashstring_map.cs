@@ -13,9 +13,9 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
         internal static int GetMaxSize(global::System.Collections.Generic.IList<global::branetor.hashstring_map.MapEntry> value)
         {
             int __length = value.Count;
-            // Sizing starts from a fixed base of 14, and each item's own maximum size is added to
-            // it. Three items at 20 each give 14 + 60 = 74.
-            int __bufferLength = 14; 
+            // Sizing starts from a fixed base of 14 plus each item's 4-byte slot, and each item's
+            // own maximum size is added to it. Three items at 20 each give 14 + 12 + 60 = 86.
+            int __bufferLength = 14 + (4 * __length);
 
             // Arrays and List<T> get their own loops so items are read without going through the
             // IList interface. All three loops add the same per-item maximum.

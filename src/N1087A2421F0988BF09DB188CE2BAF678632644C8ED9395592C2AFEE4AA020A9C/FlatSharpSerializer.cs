@@ -431,7 +431,7 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
 
     public int GetMaxSize(branetor.data_multimap.Map root)
     {
-        int __maxSize = 0;
+        int __maxSize = 4;
         __maxSize += Helpers.GetMaxSize(root);
 
         return __maxSize;

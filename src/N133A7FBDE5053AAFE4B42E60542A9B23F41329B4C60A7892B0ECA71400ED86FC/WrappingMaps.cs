@@ -421,7 +421,7 @@ namespace FlatSharp.Compiler.Generated.N133A7FBDE5053AAFE4B42E60542A9B23F41329B4
 
         public int GetMaxSize(global::branetor.string_multimap.Map root)
         {
-            return 0 + global::FlatSharp.Compiler.Generated.N133A7FBDE5053AAFE4B42E60542A9B23F41329B4C60A7892B0ECA71400ED86FC.Helpers.GetMaxSize(root);
+            return 4 + global::FlatSharp.Compiler.Generated.N133A7FBDE5053AAFE4B42E60542A9B23F41329B4C60A7892B0ECA71400ED86FC.Helpers.GetMaxSize(root);
         }
 
         public global::branetor.string_multimap.Map ParseGreedy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer

@@ -15,9 +15,9 @@ namespace FlatSharp.Compiler.Generated.N1BDE3348092CAE42E42E89972713624039D74A37
         internal static int GetMaxSize(System.Collections.Generic.IList<branetor.data_map.MapEntry> value)
         {
             int count = value.Count;
-            // The size starts at 14 before any entry is counted, so an empty list still yields 14.
-            // Each entry then adds the maximum reported by the entry helper.
-            int vectorSize = 14;
+            // The size starts at 14 plus the 4-byte slot of each entry, so an empty list still
+            // yields 14. Each entry then adds the maximum reported by the entry helper.
+            int vectorSize = 14 + (4 * count);
             // Arrays and Lists get their own loops so items are read without going through the
             // IList interface. All three branches compute the same sum and apply the same null
             // check.

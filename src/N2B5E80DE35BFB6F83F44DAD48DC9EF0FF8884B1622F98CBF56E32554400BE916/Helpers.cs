@@ -11,9 +11,9 @@ namespace FlatSharp.Compiler.Generated.N2B5E80DE35BFB6F83F44DAD48DC9EF0FF8884B16
         
         internal static int GetMaxSize(global::System.Collections.Generic.IList<global::branetor.string_map.MapEntry> value) {
             var count = value.Count;
-            // The sizing starts from a fixed 14, so an empty list returns 14; each entry then adds
-            // its own maximum size.
-            var maxSize = 14;
+            // The sizing starts from a fixed 14 plus each entry's 4-byte slot, so an empty list
+            // returns 14; each entry then adds its own maximum size.
+            var maxSize = 14 + (4 * count);
 
             // Arrays and List<T> are indexed directly rather than through IList; all three
             // branches do the same work.

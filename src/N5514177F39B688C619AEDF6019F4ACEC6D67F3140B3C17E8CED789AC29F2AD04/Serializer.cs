@@ -120,8 +120,8 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
 
         public int GetMaxSize(global::branetor.hashstring_map.Map root)
         {
-            // Adding default(int) adds 0; the bound is exactly the table's own.
-            return default(int) + FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F3140B3C17E8CED789AC29F2AD04.Helpers.GetMaxSize(root);
+            // The root uoffset that Write puts at bytes 0 to 3 adds 4 to the table's own bound.
+            return 4 + FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F3140B3C17E8CED789AC29F2AD04.Helpers.GetMaxSize(root);
         }
 
         public global::branetor.hashstring_map.Map ParseGreedy<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer

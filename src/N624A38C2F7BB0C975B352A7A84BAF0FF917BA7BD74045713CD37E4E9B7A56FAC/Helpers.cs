@@ -30,9 +30,10 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
         internal static int GetMaxSize(global::System.Collections.Generic.IList<global::branetor.data_multimap.MapEntryData> value)
         {
             var itemCount = value.Count;
-            // The total starts from a fixed base of 14, and each entry adds its own maximum, so
-            // the result is an upper bound rather than the exact length. An empty list yields 14.
-            var __totalSize = 14;
+            // The total starts from a fixed base of 14 plus each entry's 4-byte slot, and each
+            // entry adds its own maximum, so the result is an upper bound rather than the exact
+            // length. An empty list yields 14.
+            var __totalSize = 14 + (4 * itemCount);
 
             // Arrays and List are matched first so their loops index the concrete type instead of
             // calling through IList for each element. All three branches add the same amounts.

@@ -407,7 +407,7 @@ namespace FlatSharp.Compiler.Generated.N792008CE308C09779B7A5B74265DA4D2E5B2E4F0
 
         public int GetMaxSize(global::branetor.data_map.Map root)
         {
-            return 0 + global::FlatSharp.Compiler.Generated.N792008CE308C09779B7A5B74265DA4D2E5B2E4F051BED76FD732BDDC06741818.Helpers.GetMaxSize(root);
+            return 4 + global::FlatSharp.Compiler.Generated.N792008CE308C09779B7A5B74265DA4D2E5B2E4F051BED76FD732BDDC06741818.Helpers.GetMaxSize(root);
         }
 
         public global::branetor.data_map.Map ParseGreedy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer

@@ -7,7 +7,7 @@ namespace FlatSharp.Compiler.Generated.N87897953C3AD272DC3DD9BEDEBD4D8D826F53C55
         internal static int GetMaxSize(System.Collections.Generic.IList<branetor.string_multimap.MapEntry> value)
         {
             int bytesToAdd = value.Count;
-            int bytesAdded = 14;
+            int bytesAdded = 14 + (4 * bytesToAdd);
             if (value is branetor.string_multimap.MapEntry[] _tarray)
             {
                 for (int i = 0; i < _tarray.Length; ++i)

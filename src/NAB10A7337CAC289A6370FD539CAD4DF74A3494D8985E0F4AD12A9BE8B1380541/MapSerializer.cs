@@ -487,8 +487,8 @@ namespace FlatSharp.Compiler.Generated.NAB10A7337CAC289A6370FD539CAD4DF74A3494D8
         /// <inheritdoc />
         public int GetMaxSize(branetor.string_map.Map root)
         {
-            // The root adds no bytes beyond the table's own bound.
-            return 0 + FlatSharp.Compiler.Generated.NAB10A7337CAC289A6370FD539CAD4DF74A3494D8985E0F4AD12A9BE8B1380541.Helpers.GetMaxSize(root);
+            // The root adds its 4-byte uoffset to the table's own bound.
+            return 4 + FlatSharp.Compiler.Generated.NAB10A7337CAC289A6370FD539CAD4DF74A3494D8985E0F4AD12A9BE8B1380541.Helpers.GetMaxSize(root);
         }
 
         public branetor.string_map.Map ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer

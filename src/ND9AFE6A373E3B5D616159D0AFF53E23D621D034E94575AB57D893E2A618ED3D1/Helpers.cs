@@ -12,10 +12,10 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 	internal static class Helpers {
 		/// <summary>
 		/// Gives an upper bound on the bytes needed for the whole list: a fixed base of 14 plus
-		/// each entry's own bound. An empty list returns just the base.
+		/// each entry's 4-byte slot and own bound. An empty list returns just the base.
 		/// </summary>
 		internal static int GetMaxSize(global::System.Collections.Generic.IList<TTable> value) {
-			int maxSize = 14;
+			int maxSize = 14 + (4 * value.Count);
 			int count = value.Count;
 			
 			// do fast paths for T[].
