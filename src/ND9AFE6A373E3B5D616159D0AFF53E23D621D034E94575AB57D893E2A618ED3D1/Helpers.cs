@@ -15,8 +15,8 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 		/// each entry's 4-byte slot and own bound. An empty list returns just the base.
 		/// </summary>
 		internal static int GetMaxSize(global::System.Collections.Generic.IList<TTable> value) {
-			int maxSize = 14 + (4 * value.Count);
 			int count = value.Count;
+			int maxSize = 14 + (4 * count);
 			
 			// do fast paths for T[].
 			if (value is TTable[] array) {
