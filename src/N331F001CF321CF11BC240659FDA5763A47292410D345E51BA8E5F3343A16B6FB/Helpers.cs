@@ -20,22 +20,19 @@ namespace FlatSharp.Compiler.Generated.N331F001CF321CF11BC240659FDA5763A47292410
         internal static Memory<byte> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
             where TInputBuffer : IInputBuffer
         {
-            int __currentOffset = offset;
-            return buffer.ReadByteMemoryBlock(__currentOffset);
+            return buffer.ReadByteMemoryBlock(offset);
         }
         internal static Memory<byte> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
             where TInputBuffer : IInputBuffer
         {
-            int __currentOffset = offset;
-            return buffer.ReadByteMemoryBlock(__currentOffset);
+            return buffer.ReadByteMemoryBlock(offset);
         }
         internal static Memory<byte> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext)
             where TInputBuffer : IInputBuffer
         {
-            int __currentOffset = offset;
             // ToArray gives the mutable form its own array, detached from the input buffer, so
             // edits to either one do not reach the other.
-            return buffer.ReadByteMemoryBlock(__currentOffset).ToArray().AsMemory();
+            return buffer.ReadByteMemoryBlock(offset).ToArray().AsMemory();
         }
     }
 }
