@@ -21,20 +21,20 @@ namespace FlatSharp.Compiler.Generated.N1BDE3348092CAE42E42E89972713624039D74A37
             // Arrays and Lists get their own loops so items are read without going through the
             // IList interface. All three branches compute the same sum and apply the same null
             // check.
-            if (value is branetor.data_map.MapEntry[] v0)
+            if (value is branetor.data_map.MapEntry[] arrayValue)
             {
-                for (int i = 0; i < v0.Length; ++i)
+                for (int i = 0; i < arrayValue.Length; ++i)
                 {
-                    branetor.data_map.MapEntry item = v0[i];
+                    branetor.data_map.MapEntry item = arrayValue[i];
                     SerializationHelpers.EnsureNonNull(item);
                     vectorSize += FlatSharp.Compiler.Generated.NDB5D4E54C1EE7615EDDF3D0D266A9852797B10D2A5AAF3CED7C82397A0906CC0.Helpers.GetMaxSize(item);
                 }
             }
-            else if (value is System.Collections.Generic.List<branetor.data_map.MapEntry> v1)
+            else if (value is System.Collections.Generic.List<branetor.data_map.MapEntry> listValue)
             {
-                for (int i = 0; i < v1.Count; ++i)
+                for (int i = 0; i < listValue.Count; ++i)
                 {
-                    branetor.data_map.MapEntry item = v1[i];
+                    branetor.data_map.MapEntry item = listValue[i];
                     SerializationHelpers.EnsureNonNull(item);
                     vectorSize += FlatSharp.Compiler.Generated.NDB5D4E54C1EE7615EDDF3D0D266A9852797B10D2A5AAF3CED7C82397A0906CC0.Helpers.GetMaxSize(item);
                 }
@@ -64,11 +64,11 @@ namespace FlatSharp.Compiler.Generated.N1BDE3348092CAE42E42E89972713624039D74A37
             // With 3 entries and writeLoc = L, the count sits at L and the slots at L+4, L+8 and
             // L+12.
             writeLoc += 4;
-            if (value is branetor.data_map.MapEntry[] v0)
+            if (value is branetor.data_map.MapEntry[] arrayValue)
             {
-                for (int i = 0; i < v0.Length; ++i)
+                for (int i = 0; i < arrayValue.Length; ++i)
                 {
-                    branetor.data_map.MapEntry item = v0[i];
+                    branetor.data_map.MapEntry item = arrayValue[i];
                     SerializationHelpers.EnsureNonNull(item);
                     // The entry helper is given the slot at writeLoc. Slots are filled in list
                     // order, so slot i belongs to entry i.
@@ -76,11 +76,11 @@ namespace FlatSharp.Compiler.Generated.N1BDE3348092CAE42E42E89972713624039D74A37
                     writeLoc += 4;
                 }
             }
-            else if (value is System.Collections.Generic.List<branetor.data_map.MapEntry> v1)
+            else if (value is System.Collections.Generic.List<branetor.data_map.MapEntry> listValue)
             {
-                for (int i = 0; i < v1.Count; ++i)
+                for (int i = 0; i < listValue.Count; ++i)
                 {
-                    branetor.data_map.MapEntry item = v1[i];
+                    branetor.data_map.MapEntry item = listValue[i];
                     SerializationHelpers.EnsureNonNull(item);
                     FlatSharp.Compiler.Generated.NDB5D4E54C1EE7615EDDF3D0D266A9852797B10D2A5AAF3CED7C82397A0906CC0.Helpers.Serialize(spanWriter, span, item, writeLoc, context);
                     writeLoc += 4;
@@ -213,10 +213,10 @@ namespace FlatSharp.Compiler.Generated.N1BDE3348092CAE42E42E89972713624039D74A37
             {
                 // Slot i sits 4 * i bytes past the first slot: with offset 144, index 2 reads at
                 // 152. Nothing is cached, so every access parses from the buffer again.
-                int offset = this.offset + (index * 4);
+                int itemOffset = this.offset + (index * 4);
                 return FlatSharp.Compiler.Generated.NDB5D4E54C1EE7615EDDF3D0D266A9852797B10D2A5AAF3CED7C82397A0906CC0.Helpers.Parse_Lazy(
                     this.buffer,
-                    offset,
+                    itemOffset,
                     this.remainingDepth);
             }
 
@@ -437,8 +437,8 @@ namespace FlatSharp.Compiler.Generated.N1BDE3348092CAE42E42E89972713624039D74A37
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private FlatSharp.Compiler.Generated.NDB5D4E54C1EE7615EDDF3D0D266A9852797B10D2A5AAF3CED7C82397A0906CC0.Helpers.tableReader_80762667b9634db8871fff021c82a807_Progressive<TInputBuffer> UnsafeParseItem(int index)
             {
-                int offset = this.offset + (index << 2);
-                return this.UnsafeParseFromOffset(offset);
+                int itemOffset = this.offset + (index << 2);
+                return this.UnsafeParseFromOffset(itemOffset);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
