@@ -69,7 +69,7 @@ namespace branetor.hashstring_map
         /// The non-generic interface goes through the typed property, so both views always return
         /// the same static serializer instance.
         /// </summary>
-        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
+        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => ((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
         
         global::FlatSharp.ISerializer<Map> global::FlatSharp.IFlatBufferSerializable<Map>.Serializer => Serializer;
     
@@ -224,7 +224,7 @@ namespace branetor.string_multimap
         /// </summary>
         public static global::FlatSharp.ISerializer<Map> Serializer { get; }
     
-        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
+        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => ((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
         
         global::FlatSharp.ISerializer<Map> global::FlatSharp.IFlatBufferSerializable<Map>.Serializer => Serializer;
     
@@ -377,7 +377,7 @@ namespace branetor.string_map
         /// </summary>
         public static global::FlatSharp.ISerializer<Map> Serializer { get; }
     
-        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
+        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => ((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
         
         global::FlatSharp.ISerializer<Map> global::FlatSharp.IFlatBufferSerializable<Map>.Serializer => Serializer;
     
@@ -522,7 +522,7 @@ namespace branetor.data_multimap
         /// </summary>
         public static global::FlatSharp.ISerializer<Map> Serializer { get; }
     
-        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
+        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => ((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
         
         global::FlatSharp.ISerializer<Map> global::FlatSharp.IFlatBufferSerializable<Map>.Serializer => Serializer;
     
@@ -726,7 +726,7 @@ namespace branetor.data_map
         /// </summary>
         public static global::FlatSharp.ISerializer<Map> Serializer { get; }
     
-        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
+        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => ((global::FlatSharp.IFlatBufferSerializable<Map>)this).Serializer;
         
         global::FlatSharp.ISerializer<Map> global::FlatSharp.IFlatBufferSerializable<Map>.Serializer => Serializer;
     
