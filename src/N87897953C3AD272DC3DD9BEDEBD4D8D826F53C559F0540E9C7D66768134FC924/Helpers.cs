@@ -6,56 +6,15 @@ namespace FlatSharp.Compiler.Generated.N87897953C3AD272DC3DD9BEDEBD4D8D826F53C55
     {
         internal static int GetMaxSize(System.Collections.Generic.IList<branetor.string_multimap.MapEntry> value)
         {
-            int bytesToAdd = value.Count;
-            int bytesAdded = 14 + (4 * bytesToAdd);
-            if (value is branetor.string_multimap.MapEntry[] _tarray)
-            {
-                for (int i = 0; i < _tarray.Length; ++i)
-                {
-                    var item = _tarray[i];
-                    FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                    bytesAdded += FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.GetMaxSize(item);
-                }
-            }
-            else if (value is System.Collections.Generic.List<branetor.string_multimap.MapEntry> _tlist)
-            {
-                for (int i = 0; i < _tlist.Count; ++i)
-                {
-                    var item = _tlist[i];
-                    FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                    bytesAdded += FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.GetMaxSize(item);
-                }
-            }
-            else
-            {
-                for (int i = 0; i < bytesToAdd; ++i)
-                {
-                    var item = value[i];
-                    FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                    bytesAdded += FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.GetMaxSize(item);
-                }
-            }
-
-            return bytesAdded;
-        }
-
-        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, System.Collections.Generic.IList<branetor.string_multimap.MapEntry> value, int offset, FlatSharp.Internal.SerializationContext context) 
-            where TSpanWriter : ISpanWriter
-        {
             int count = value.Count;
-            int tail = context.AllocateVector(4, count, 4);
-            spanWriter.WriteUOffset(span, offset, tail);
-            spanWriter.WriteInt(span, count, tail);
-            tail += 4;
-
+            int maxSize = 14 + (4 * count);
             if (value is branetor.string_multimap.MapEntry[] _tarray)
             {
                 for (int i = 0; i < _tarray.Length; ++i)
                 {
                     var item = _tarray[i];
                     FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                    FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.Serialize(spanWriter, span, item, tail, context);
-                    tail += 4;
+                    maxSize += FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.GetMaxSize(item);
                 }
             }
             else if (value is System.Collections.Generic.List<branetor.string_multimap.MapEntry> _tlist)
@@ -64,8 +23,7 @@ namespace FlatSharp.Compiler.Generated.N87897953C3AD272DC3DD9BEDEBD4D8D826F53C55
                 {
                     var item = _tlist[i];
                     FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                    FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.Serialize(spanWriter, span, item, tail, context);
-                    tail += 4;
+                    maxSize += FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.GetMaxSize(item);
                 }
             }
             else
@@ -74,8 +32,50 @@ namespace FlatSharp.Compiler.Generated.N87897953C3AD272DC3DD9BEDEBD4D8D826F53C55
                 {
                     var item = value[i];
                     FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                    FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.Serialize(spanWriter, span, item, tail, context);
-                    tail += 4;
+                    maxSize += FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.GetMaxSize(item);
+                }
+            }
+
+            return maxSize;
+        }
+
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, System.Collections.Generic.IList<branetor.string_multimap.MapEntry> value, int offset, FlatSharp.Internal.SerializationContext context) 
+            where TSpanWriter : ISpanWriter
+        {
+            int count = value.Count;
+            int vectorOffset = context.AllocateVector(4, count, 4);
+            spanWriter.WriteUOffset(span, offset, vectorOffset);
+            spanWriter.WriteInt(span, count, vectorOffset);
+            vectorOffset += 4;
+
+            if (value is branetor.string_multimap.MapEntry[] _tarray)
+            {
+                for (int i = 0; i < _tarray.Length; ++i)
+                {
+                    var item = _tarray[i];
+                    FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
+                    FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.Serialize(spanWriter, span, item, vectorOffset, context);
+                    vectorOffset += 4;
+                }
+            }
+            else if (value is System.Collections.Generic.List<branetor.string_multimap.MapEntry> _tlist)
+            {
+                for (int i = 0; i < _tlist.Count; ++i)
+                {
+                    var item = _tlist[i];
+                    FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
+                    FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.Serialize(spanWriter, span, item, vectorOffset, context);
+                    vectorOffset += 4;
+                }
+            }
+            else
+            {
+                for (int i = 0; i < count; ++i)
+                {
+                    var item = value[i];
+                    FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
+                    FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.Serialize(spanWriter, span, item, vectorOffset, context);
+                    vectorOffset += 4;
                 }
             }
         }
@@ -334,7 +334,7 @@ namespace FlatSharp.Compiler.Generated.N87897953C3AD272DC3DD9BEDEBD4D8D826F53C55
                 FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.tableReader_8d6d55610ca44356a5e101723efdcd6c_Progressive<TInputBuffer>[][] items, 
                 uint rowIndex)
             {
-                var result = System.Buffers.ArrayPool< FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.tableReader_8d6d55610ca44356a5e101723efdcd6c_Progressive<TInputBuffer>>.Shared.Rent(32);
+                var result = System.Buffers.ArrayPool< FlatSharp.Compiler.Generated.N522BBF4CF40795F6C89F972A1562E1F14F33DEA17ADC3B9831B41ED8722E5456.Helpers.tableReader_8d6d55610ca44356a5e101723efdcd6c_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                 items[rowIndex] = result;
                 return result;
             }
