@@ -29,7 +29,7 @@ namespace FlatSharp.Compiler.Generated.N792008CE308C09779B7A5B74265DA4D2E5B2E4F0
             global::FlatSharp.Internal.SpanWriterExtensions.WriteUOffset(spanWriter, span, offset, __graphStartOffset);
 
             var __residualOffset = __graphStartOffset + 4;
-            var field_offset = 4;
+            var __vtableLength = 4;
             global::System.Span<byte> __vtableBuffer = stackalloc byte[6];
 
 
@@ -46,7 +46,7 @@ namespace FlatSharp.Compiler.Generated.N792008CE308C09779B7A5B74265DA4D2E5B2E4F0
                 
                 
                 __residualOffset += 4;
-                field_offset = 6;
+                __vtableLength = 6;
             }
             
             spanWriter.WriteUShort(__vtableBuffer, (ushort)(_Entries_OFFSET - __graphStartOffset), 4);
@@ -56,11 +56,11 @@ namespace FlatSharp.Compiler.Generated.N792008CE308C09779B7A5B74265DA4D2E5B2E4F0
             int __bytesWritten = __residualOffset - __graphStartOffset;
             context.Offset -= 11 - __bytesWritten;
 
-            spanWriter.WriteUShort(__vtableBuffer, (ushort)field_offset, 0);
+            spanWriter.WriteUShort(__vtableBuffer, (ushort)__vtableLength, 0);
             spanWriter.WriteUShort(__vtableBuffer, (ushort)__bytesWritten, 2);
-            int __vtableSize = context.FinishVTable(span, __vtableBuffer.Slice(0, field_offset));
+            int __vtableLocation = context.FinishVTable(span, __vtableBuffer.Slice(0, __vtableLength));
 
-            spanWriter.WriteInt(span, __graphStartOffset - __vtableSize, __graphStartOffset);
+            spanWriter.WriteInt(span, __graphStartOffset - __vtableLocation, __graphStartOffset);
 
             
             if (_Entries_OFFSET != __graphStartOffset)
