@@ -13,45 +13,45 @@ namespace FlatSharp.Compiler.Generated.NAB10A7337CAC289A6370FD539CAD4DF74A3494D8
             // 21 is this table's fixed upper bound. It covers the 11 bytes Serialize reserves and
             // the 6-byte vtable it builds, plus 4. The entries' own bound is added only when the
             // list is not null.
-            int __accum = 21;
-            var __field0 = value.Entries;
-            if (__field0 != null)
+            int __maxSize = 21;
+            var _Entries = value.Entries;
+            if (_Entries != null)
             {
-                __accum += FlatSharp.Compiler.Generated.N2B5E80DE35BFB6F83F44DAD48DC9EF0FF8884B1622F98CBF56E32554400BE916.Helpers.GetMaxSize(__field0);
+                __maxSize += FlatSharp.Compiler.Generated.N2B5E80DE35BFB6F83F44DAD48DC9EF0FF8884B1622F98CBF56E32554400BE916.Helpers.GetMaxSize(_Entries);
             }
 
-            return __accum;
+            return __maxSize;
         }
 
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, branetor.string_map.Map value, int offset, SerializationContext context) where TSpanWriter : ISpanWriter
         {
             // Reserve the worst case for this table: 4 bytes for the offset to its vtable, up to 3
             // padding bytes, and 4 bytes for the entries offset. That is 11 bytes, aligned to 4.
-            int __maxTableStart = context.AllocateSpace(11, sizeof(uint));
-            spanWriter.WriteUOffset(span, offset, __maxTableStart);
-            int __absoluteLocation = __maxTableStart + sizeof(uint);
+            int __graphStartOffset = context.AllocateSpace(11, sizeof(uint));
+            spanWriter.WriteUOffset(span, offset, __graphStartOffset);
+            int __absoluteLocation = __graphStartOffset + sizeof(uint);
             // A vtable with no field slots is just its two ushort header values, 4 bytes. It grows
             // to 6 only when Entries is written.
-            int __bytesWritten = 4;
+            int __vtableLength = 4;
             Span<byte> vtableSpan = stackalloc byte[6];
-            var __index0 = value.Entries;
-            int __vtableValue0 = __maxTableStart;
-            if (__index0 != null)
+            var _Entries = value.Entries;
+            int _Entries_OFFSET = __graphStartOffset;
+            if (_Entries != null)
             {
                 // The entries offset must be 4-byte aligned. This is where the up-to-3 padding
                 // bytes in the reservation go.
                 __absoluteLocation += SerializationHelpers.GetAlignmentError(__absoluteLocation, sizeof(uint));
-                __vtableValue0 = __absoluteLocation;
+                _Entries_OFFSET = __absoluteLocation;
                 __absoluteLocation += sizeof(uint);
-                __bytesWritten = 6;
+                __vtableLength = 6;
             }
 
             // Slot for field 0 sits at vtable byte 4, after the two ushort header values. It holds
             // the field's distance from the table start, 4 in the example with the table at 100.
             // When the field is absent the distance is 0, but that slot then falls outside the
             // 4-byte vtable passed to FinishVTable and is dropped.
-            spanWriter.WriteUShort(vtableSpan, (ushort)(__vtableValue0 - __maxTableStart), (0 * 2) + (2 * sizeof(ushort)));
-            var __actualBytesWritten = __absoluteLocation - __maxTableStart;
+            spanWriter.WriteUShort(vtableSpan, (ushort)(_Entries_OFFSET - __graphStartOffset), (0 * 2) + (2 * sizeof(ushort)));
+            var __actualBytesWritten = __absoluteLocation - __graphStartOffset;
             // Hand back the reserved bytes the table did not use, so later writes start right
             // after it. With the field at 104 in a table starting at 100, 8 bytes are used and 3
             // of the 11 go back; with no field, 4 are used and 7 go back. This only trims the
@@ -59,20 +59,20 @@ namespace FlatSharp.Compiler.Generated.NAB10A7337CAC289A6370FD539CAD4DF74A3494D8
             // before FinishVTable and before the nested entries are written.
             context.Offset -= (11 - __actualBytesWritten);
             // Vtable header: its own length (4 or 6) followed by the used table length.
-            spanWriter.WriteUShort(vtableSpan, (ushort)(__bytesWritten), (ushort)0);
-            spanWriter.WriteUShort(vtableSpan, (ushort)(__actualBytesWritten), (ushort)sizeof(ushort));
-            int __vtableLocation = context.FinishVTable(span, vtableSpan.Slice(0, __bytesWritten));
+            spanWriter.WriteUShort(vtableSpan, (ushort)__vtableLength, 0);
+            spanWriter.WriteUShort(vtableSpan, (ushort)__actualBytesWritten, sizeof(ushort));
+            int __vtableLocation = context.FinishVTable(span, vtableSpan.Slice(0, __vtableLength));
             // The table starts with a signed distance to its vtable, table start minus vtable
             // location. FinishVTable may place the vtable on either side of the table.
-            spanWriter.WriteInt(span, __maxTableStart - __vtableLocation, __maxTableStart);
+            spanWriter.WriteInt(span, __graphStartOffset - __vtableLocation, __graphStartOffset);
             // The field location differs from the table start only when Entries was non-null. This
             // check skips writing entries exactly when the vtable marks them absent.
-            if (__vtableValue0 != __maxTableStart)
+            if (_Entries_OFFSET != __graphStartOffset)
             {
                 // Writes the list and stores its offset at the aligned slot chosen above. It runs
                 // after the table is closed, so the list's space is allocated after the trimmed
                 // reservation.
-                FlatSharp.Compiler.Generated.N2B5E80DE35BFB6F83F44DAD48DC9EF0FF8884B1622F98CBF56E32554400BE916.Helpers.Serialize<TSpanWriter>(spanWriter, span, __index0, __vtableValue0, context);
+                FlatSharp.Compiler.Generated.N2B5E80DE35BFB6F83F44DAD48DC9EF0FF8884B1622F98CBF56E32554400BE916.Helpers.Serialize<TSpanWriter>(spanWriter, span, _Entries, _Entries_OFFSET, context);
             }
         }
 
