@@ -403,7 +403,7 @@ namespace FlatSharp.Compiler.Generated.N2B5E80DE35BFB6F83F44DAD48DC9EF0FF8884B16
             private global::FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB806B16ACBD8DEBB54FCAA792AD.Helpers.tableReader_1bff4e042aa546de827265fd0c0c1033_Progressive<TInputBuffer>[] CreateRow(global::FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB806B16ACBD8DEBB54FCAA792AD.Helpers.tableReader_1bff4e042aa546de827265fd0c0c1033_Progressive<TInputBuffer>[][] items, uint rowIndex)
             {
                 // Only the first 32 slots are used, even if the pool hands back a longer array.
-                var row = global::System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB806B16ACBD8DEBB54FCAA792AD.Helpers.tableReader_1bff4e042aa546de827265fd0c0c1033_Progressive<TInputBuffer>>.Shared.Rent(32);
+                var row = global::System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB806B16ACBD8DEBB54FCAA792AD.Helpers.tableReader_1bff4e042aa546de827265fd0c0c1033_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                 items[rowIndex] = row;
                 return row;
             }
