@@ -268,8 +268,7 @@ namespace FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB80
             where TInputBuffer : IInputBuffer
         {
             // offset points at a uoffset; the table begins that many bytes further on.
-            var current_offset = offset + buffer.ReadUOffset(offset);
-            return tableReader_1bff4e042aa546de827265fd0c0c1033_Lazy<TInputBuffer>.GetOrCreate(buffer, current_offset, remainingDepth);
+            return tableReader_1bff4e042aa546de827265fd0c0c1033_Lazy<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
         }
 
         /// <summary>
@@ -388,8 +387,7 @@ namespace FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB80
         internal static tableReader_1bff4e042aa546de827265fd0c0c1033_Progressive<TInputBuffer> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth)
             where TInputBuffer : IInputBuffer
         {
-            var current_offset = offset + buffer.ReadUOffset(offset);
-            return tableReader_1bff4e042aa546de827265fd0c0c1033_Progressive<TInputBuffer>.GetOrCreate(buffer, current_offset, remainingDepth);
+            return tableReader_1bff4e042aa546de827265fd0c0c1033_Progressive<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
         }
 
         /// <summary>
@@ -489,8 +487,7 @@ namespace FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB80
         internal static tableReader_1bff4e042aa546de827265fd0c0c1033_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth)
             where TInputBuffer : IInputBuffer
         {
-            var current_offset = offset + buffer.ReadUOffset(offset);
-            return tableReader_1bff4e042aa546de827265fd0c0c1033_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, current_offset, remainingDepth);
+            return tableReader_1bff4e042aa546de827265fd0c0c1033_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
         }
     }
 }
