@@ -38,7 +38,7 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
       int tableMemoryOffset = vDataOffset + 4;
 
       int maxOffsetUsed = 4;
-        System.Span<byte> vEntries = stackalloc byte[6];
+        System.Span<byte> vtableBuffer = stackalloc byte[6];
         var entries = value.Entries;
 
         int vEntriesStart = vDataOffset;
@@ -56,7 +56,7 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
         // Slot 4 holds the entries field's offset from the table start. When entries is null,
         // vEntriesStart still equals vDataOffset, so this writes 0, which readers take as an
         // absent field. That slot is also cut off by the Slice below.
-        spanWriter.WriteUShort(vEntries, (ushort)(vEntriesStart - vDataOffset), 4);
+        spanWriter.WriteUShort(vtableBuffer, (ushort)(vEntriesStart - vDataOffset), 4);
 
         int writtenSpanSize = tableMemoryOffset - vDataOffset;
         // The 11 reserved bytes are the worst case: a 4-byte vtable offset, up to 3 bytes of
@@ -70,13 +70,13 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
 
         // The vtable header is its own byte length followed by the table's byte length.
         // maxOffsetUsed is 4 with no fields and 6 once the single entries slot is in use.
-        spanWriter.WriteUShort(vEntries, (ushort)maxOffsetUsed, 0);
-        spanWriter.WriteUShort(vEntries, (ushort)writtenSpanSize, 2);
+        spanWriter.WriteUShort(vtableBuffer, (ushort)maxOffsetUsed, 0);
+        spanWriter.WriteUShort(vtableBuffer, (ushort)writtenSpanSize, 2);
 
-        int finishResult = context.FinishVTable(span, vEntries.Slice(0, maxOffsetUsed));
+        int vtableStart = context.FinishVTable(span, vtableBuffer.Slice(0, maxOffsetUsed));
         // Patches the table's first 4 bytes with a signed distance to the vtable. A FlatBuffers
         // reader finds the vtable by subtracting this value from the table position.
-        spanWriter.WriteInt(span, vDataOffset - finishResult, vDataOffset);
+        spanWriter.WriteInt(span, vDataOffset - vtableStart, vDataOffset);
 
         // vEntriesStart moves away from vDataOffset only when entries is non-null, so this
         // comparison is the presence test. The list is written last because it takes more space
@@ -188,9 +188,8 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
 
           // The field offset is relative to the table start, and the list then follows its own
           // offset from that position.
-          int tableOffset = vOffset + offset;
-          IList<branetor.data_multimap.MapEntry>? result = FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E94575AB57D893E2A618ED3D1.Helpers.Parse_Lazy(buffer, tableOffset, remainingDepth, tableMetadata_845e6c461e304504a896b3e93eba2538.Entries);
-          return result!;
+          int readOffset = vOffset + offset;
+          return FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E94575AB57D893E2A618ED3D1.Helpers.Parse_Lazy(buffer, readOffset, remainingDepth, tableMetadata_845e6c461e304504a896b3e93eba2538.Entries);
       }
     }
 
@@ -274,9 +273,8 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
                 return null!;
             }
 
-            int tableOffset = vOffset + offset;
-            IList<branetor.data_multimap.MapEntry>? result = FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E94575AB57D893E2A618ED3D1.Helpers.Parse_Progressive(buffer, tableOffset, remainingDepth, tableMetadata_845e6c461e304504a896b3e93eba2538.Entries);
-            return result!;
+            int readOffset = vOffset + offset;
+            return FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E94575AB57D893E2A618ED3D1.Helpers.Parse_Progressive(buffer, readOffset, remainingDepth, tableMetadata_845e6c461e304504a896b3e93eba2538.Entries);
         }
       }
 
@@ -308,8 +306,8 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         private void Initialize(TInputBuffer buffer, int offset, short remainingDepth)
         {
-          FlatSharp.Internal.VTable4.Create(buffer, offset, out var __vtable);
-          __index0Value = ReadIndex0Value(buffer, offset, __vtable, remainingDepth);
+          FlatSharp.Internal.VTable4.Create(buffer, offset, out var vtable);
+          __index0Value = ReadIndex0Value(buffer, offset, vtable, remainingDepth);
 
           this.OnFlatSharpDeserialized(__CtorContext);
         }
@@ -344,9 +342,8 @@ namespace FlatSharp.Compiler.Generated.N1087A2421F0988BF09DB188CE2BAF678632644C8
                 return null!;
             }
 
-            int tableOffset = vOffset + offset;
-            IList<branetor.data_multimap.MapEntry>? result = FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E94575AB57D893E2A618ED3D1.Helpers.Parse_GreedyMutable(buffer, tableOffset, remainingDepth, tableMetadata_845e6c461e304504a896b3e93eba2538.Entries);
-            return result!;
+            int readOffset = vOffset + offset;
+            return FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E94575AB57D893E2A618ED3D1.Helpers.Parse_GreedyMutable(buffer, readOffset, remainingDepth, tableMetadata_845e6c461e304504a896b3e93eba2538.Entries);
         }
       }
 
