@@ -45,27 +45,27 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
             // The 11 bytes are the worst case for this table: 4 for the offset to its vtable, up
             // to 3 of padding, and 4 for the Data offset. Line 67 gives back whatever goes unused,
             // so the reservation must never be smaller than what the steps below can write.
-            var alloc = context.AllocateSpace(11, 4);
-            spanWriter.WriteUOffset(span, offset, alloc);
-            var bytesWritten = alloc + 4;
+            var tableOffset = context.AllocateSpace(11, 4);
+            spanWriter.WriteUOffset(span, offset, tableOffset);
+            var currentOffset = tableOffset + 4;
 
             // Vtable scratch layout: bytes 0-1 hold the vtable length, 2-3 the table size, and 4-5
             // the offset of Data from the table start.
-            var spanToUse = (stackalloc byte[6]);
+            var vtableBuffer = (stackalloc byte[6]);
 
             var vtableLength = 4;
            
-            var Data =  value.Data;
-            // When Data is null, Index0Value stays equal to alloc. That makes the slot written on
+            var data =  value.Data;
+            // When Data is null, dataOffset stays equal to tableOffset. That makes the slot written on
             // line 65 zero, and line 74 then skips serializing the child.
-            int Index0Value = alloc;
-            if (Data != null)
+            int dataOffset = tableOffset;
+            if (data != null)
             {
                // The Data slot holds a 4-byte offset, so it is aligned to 4 within the table. This
                // padding is why 11 bytes are reserved rather than 8.
-               bytesWritten += SerializationHelpers.GetAlignmentError(bytesWritten, 4);
-               Index0Value = bytesWritten;
-               bytesWritten += 4;
+               currentOffset += SerializationHelpers.GetAlignmentError(currentOffset, 4);
+               dataOffset = currentOffset;
+               currentOffset += 4;
 
                // The vtable grows from 4 to 6 bytes only when the field is present. When
                // vtableLength is 4, the slice on line 71 drops the field's slot, so the entry is
@@ -73,30 +73,30 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
                vtableLength = 6;
             }
 
-            // Field offsets in the vtable are relative to the table start (alloc), not to the
+            // Field offsets in the vtable are relative to the table start (tableOffset), not to the
             // buffer.
-            spanWriter.WriteUShort(spanToUse, (ushort)(Index0Value - alloc), 4);
-            var tableSize = bytesWritten - alloc;
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(dataOffset - tableOffset), 4);
+            var tableSize = currentOffset - tableOffset;
             // Hands back the reserved bytes this table did not use, so the next allocation starts
-            // right after it. If alloc is 100, bytesWritten goes 104 → 104 (no padding) → 108, so
+            // right after it. If tableOffset is 100, currentOffset goes 104 → 104 (no padding) → 108, so
             // tableSize is 8 and 3 of the 11 bytes are returned. With Data null, tableSize is 4
             // and 7 bytes are returned.
             context.Offset -= 11 - tableSize;
-            spanWriter.WriteUShort(spanToUse, (ushort)vtableLength, 0);
-            spanWriter.WriteUShort(spanToUse, (ushort)tableSize, 2);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)vtableLength, 0);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)tableSize, 2);
 
             // FinishVTable returns where the vtable lives in the buffer. The table's first 4 bytes
-            // then store alloc minus that position, as a signed offset. This write must come after
+            // then store tableOffset minus that position, as a signed offset. This write must come after
             // FinishVTable, because the position is not known earlier.
-            var vtableStart = context.FinishVTable(span, spanToUse.Slice(0, vtableLength));
-            spanWriter.WriteInt(span, alloc - vtableStart, alloc);
+            var vtableStart = context.FinishVTable(span, vtableBuffer.Slice(0, vtableLength));
+            spanWriter.WriteInt(span, tableOffset - vtableStart, tableOffset);
 
-            if (Index0Value != alloc)
+            if (dataOffset != tableOffset)
             {
                 // The child is written only after this table's vtable is finished. It writes its
-                // own offset into the 4-byte slot reserved at Index0Value, so the slot must
+                // own offset into the 4-byte slot reserved at dataOffset, so the slot must
                 // already be reserved and aligned.
-                FlatSharp.Compiler.Generated.N0518D85C3F33B46F4FC93A2AEFFEEB623E1E41020DA824F42C6FBFDCE3A6235B.Helpers.Serialize(spanWriter, span, Data, Index0Value, context);
+                FlatSharp.Compiler.Generated.N0518D85C3F33B46F4FC93A2AEFFEEB623E1E41020DA824F42C6FBFDCE3A6235B.Helpers.Serialize(spanWriter, span, data, dataOffset, context);
             }
         }
 
@@ -232,7 +232,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
             
                 // The field offset is relative to the table start held in offset. The child parse
                 // dereferences the uoffset stored at this position.
-                var localOffset = (int)(offset + fieldOffset);
+                var localOffset = offset + fieldOffset;
                 return FlatSharp.Compiler.Generated.N0518D85C3F33B46F4FC93A2AEFFEEB623E1E41020DA824F42C6FBFDCE3A6235B.Helpers.Parse_Lazy(buffer, localOffset, remainingDepth, tableMetadata_a0dee5d0115f4097b152d79f875863bd.Data);
             }
         }
@@ -371,7 +371,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
                     return default;
                 }
             
-                var localOffset = (int)(offset + fieldOffset);
+                var localOffset = offset + fieldOffset;
                 // The child is parsed in progressive mode too, so its own fields are also read on
                 // first access and cached.
                 return FlatSharp.Compiler.Generated.N0518D85C3F33B46F4FC93A2AEFFEEB623E1E41020DA824F42C6FBFDCE3A6235B.Helpers.Parse_Progressive(buffer, localOffset, remainingDepth, tableMetadata_a0dee5d0115f4097b152d79f875863bd.Data);
@@ -484,7 +484,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
                     return default;
                 }
             
-                var localOffset = (int)(offset + fieldOffset);
+                var localOffset = offset + fieldOffset;
                 // The child is also parsed greedily, so the whole value is materialized before
                 // Initialize returns.
                 return FlatSharp.Compiler.Generated.N0518D85C3F33B46F4FC93A2AEFFEEB623E1E41020DA824F42C6FBFDCE3A6235B.Helpers.Parse_GreedyMutable(buffer, localOffset, remainingDepth, tableMetadata_a0dee5d0115f4097b152d79f875863bd.Data);

@@ -45,27 +45,27 @@ namespace FlatSharp.Compiler.Generated.N4117A41282160AD12232F080347A9675A7913626
         {
             // Reserves the worst case for the inline table: a 4-byte vtable pointer, two 4-byte
             // offsets and alignment padding, 18 bytes in all, aligned to 4. The table starts at
-            // vtableOffset, and the fields are laid out right after the 4-byte pointer.
-            var vtableOffset = context.AllocateSpace(18, 4);
-            spanWriter.WriteUOffset(span, offset, vtableOffset);
-            var objectOffset = vtableOffset + 4;
+            // tableOffset, and the fields are laid out right after the 4-byte pointer.
+            var tableOffset = context.AllocateSpace(18, 4);
+            spanWriter.WriteUOffset(span, offset, tableOffset);
+            var currentOffset = tableOffset + 4;
             var vtableLength = 6;
             global::System.Span<byte> vtableBuffer = stackalloc byte[8];
                 
             var local0 = @value.Id;
             var local1 = @value.Values;
 
-            // A vtable entry of 0 marks an absent field. Starting offset1 at vtableOffset makes
+            // A vtable entry of 0 marks an absent field. Starting offset1 at tableOffset makes
             // the stored difference 0 when Values is null.
-            var offset1 = vtableOffset;
+            var offset1 = tableOffset;
             // Values gets its slot before Id, so the inline layout order differs from the field
             // index order. The vtable entries still go to fixed positions: field 0 at byte 4 and
             // field 1 at byte 6.
             if (local1 is not null)
             {
-                objectOffset += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(objectOffset, 4);
-                offset1 = objectOffset;
-                objectOffset += 4;
+                currentOffset += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                offset1 = currentOffset;
+                currentOffset += 4;
 
                 // The vtable is 4 bytes of header plus 2 bytes per field up to the last one
                 // present. Without Values it is 6 bytes and ends at Id's entry, so a reader must
@@ -76,14 +76,14 @@ namespace FlatSharp.Compiler.Generated.N4117A41282160AD12232F080347A9675A7913626
             // The entry is written before Id is checked, but nothing has been written to the
             // output yet when the required-property throw fires. A missing Id therefore leaves no
             // partial table in the span.
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(offset1 - vtableOffset), 6);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(offset1 - tableOffset), 6);
 
-            var offset0 = vtableOffset;
+            var offset0 = tableOffset;
             if (local0 is not null)
             {
-                objectOffset += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(objectOffset, 4);
-                offset0 = objectOffset;
-                objectOffset += 4;
+                currentOffset += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 4);
+                offset0 = currentOffset;
+                currentOffset += 4;
             }
             else
             {
@@ -92,9 +92,9 @@ namespace FlatSharp.Compiler.Generated.N4117A41282160AD12232F080347A9675A7913626
                 global::FlatSharp.Internal.FSThrow.InvalidOperation_RequiredPropertyNotSet("branetor.data_multimap.MapEntry.Id");
             }
             
-            spanWriter.WriteUShort(vtableBuffer, (ushort)(offset0 - vtableOffset), 4);
+            spanWriter.WriteUShort(vtableBuffer, (ushort)(offset0 - tableOffset), 4);
 
-            var inlineSize = objectOffset - vtableOffset;
+            var inlineSize = currentOffset - tableOffset;
             // Hands back the unused part of the 18 bytes reserved up front. For example, with both
             // fields set the inline part is 4 + 4 + 4 = 12 bytes, so 6 bytes go back; with Values
             // null it is 8 bytes, so 10 go back. Padding added for alignment counts toward the
@@ -106,14 +106,14 @@ namespace FlatSharp.Compiler.Generated.N4117A41282160AD12232F080347A9675A7913626
             // passed on, so a 6-byte vtable leaves out the unused slot.
             spanWriter.WriteUShort(vtableBuffer, (ushort)vtableLength, 0);
             spanWriter.WriteUShort(vtableBuffer, (ushort)inlineSize, 2);
-            var index = context.FinishVTable(span, vtableBuffer.Slice(0, vtableLength));
+            var vtableStart = context.FinishVTable(span, vtableBuffer.Slice(0, vtableLength));
 
             // Patches the table's leading int so it holds the signed distance from the table start
             // to the vtable that FinishVTable picked. The vtable may be shared with an earlier
             // identical one, so this is only known after FinishVTable returns. Its result is
-            // subtracted from vtableOffset, so a vtable placed before the table gives a positive
+            // subtracted from tableOffset, so a vtable placed before the table gives a positive
             // value.
-            spanWriter.WriteInt(span, vtableOffset - index, vtableOffset);
+            spanWriter.WriteInt(span, tableOffset - vtableStart, tableOffset);
             
             // The referenced data is written after the table and vtable are final. Each helper
             // gets the inline slot it must point to, offset1 or offset0, and writes the child's
