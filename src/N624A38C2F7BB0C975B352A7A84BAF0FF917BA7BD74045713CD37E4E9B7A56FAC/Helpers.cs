@@ -83,16 +83,16 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
             var itemCount = value.Count;
             // Reserves room for the length prefix and itemCount 4-byte slots, aligned to 4, and
             // returns where the vector begins.
-            var vtableOffset = context.AllocateVector(4, itemCount, 4);
+            var vectorOffset = context.AllocateVector(4, itemCount, 4);
             // The field at offset receives a relative offset to the vector, so the vector itself
             // may sit anywhere later in the span.
-            spanWriter.WriteUOffset(span, offset, vtableOffset);
+            spanWriter.WriteUOffset(span, offset, vectorOffset);
 
             // Write the length of the vector.
-            spanWriter.WriteInt(span, itemCount, vtableOffset);
+            spanWriter.WriteInt(span, itemCount, vectorOffset);
             // Slots follow the length prefix. With the vector at 100, the length sits at 100,
             // entry 0's slot at 104 and entry 1's at 108.
-            vtableOffset += 4;
+            vectorOffset += 4;
 
             switch (value)
             {
@@ -104,8 +104,8 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
                         global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
                         // The entry serializer is given this slot's position and writes there the
                         // offset of the entry's table.
-                        global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vtableOffset, context);
-                        vtableOffset += 4;
+                        global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset, context);
+                        vectorOffset += 4;
                     }
                     break;
                 }
@@ -115,8 +115,8 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
                     {
                         var item = typedValue[i];
                         global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vtableOffset, context);
-                        vtableOffset += 4;
+                        global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset, context);
+                        vectorOffset += 4;
                     }
                     break;
                 }
@@ -125,8 +125,8 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
                     {
                         var item = value[i];
                         global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(item);
-                        global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vtableOffset, context);
-                        vtableOffset += 4;
+                        global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset, context);
+                        vectorOffset += 4;
                     }
                     break;
             }
@@ -140,22 +140,19 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
         {
             // The stored value is relative to offset, so a field at 20 holding 40 puts the vector
             // at 60.
-            var offsetOffset = buffer.ReadUOffset(offset);
-            return GeneratedVector_8a09d43abc54a0e3ef8ac9017d2b9b83_Lazy<TInputBuffer>.GetOrCreate(buffer, offset + offsetOffset, remainingDepth, fieldContext);
+            return GeneratedVector_8a09d43abc54a0e3ef8ac9017d2b9b83_Lazy<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         internal static global::System.Collections.Generic.IList<global::branetor.data_multimap.MapEntryData> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : IInputBuffer
         {
-            var offsetOffset = buffer.ReadUOffset(offset);
-            return GeneratedVector_8a09d43abc54a0e3ef8ac9017d2b9b83_Progressive<TInputBuffer>.GetOrCreate(buffer, offset + offsetOffset, remainingDepth, fieldContext);
+            return GeneratedVector_8a09d43abc54a0e3ef8ac9017d2b9b83_Progressive<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         internal static global::System.Collections.Generic.IList<global::branetor.data_multimap.MapEntryData> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : IInputBuffer
         {
-            var offsetOffset = buffer.ReadUOffset(offset);
-            return GeneratedVector_8a09d43abc54a0e3ef8ac9017d2b9b83_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset + offsetOffset, remainingDepth, fieldContext);
+            return GeneratedVector_8a09d43abc54a0e3ef8ac9017d2b9b83_GreedyMutable<TInputBuffer>.GetOrCreate(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
         
         /// <summary>
@@ -250,8 +247,8 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
             private global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.tableReader_dee76b3c276748de82927fce0e498437_Lazy<TInputBuffer> UnsafeParseItem(int index)
             {
                 // Each slot is a 4-byte offset. With offset 64, index 3 reads the slot at 76.
-                int itemIndex = this.offset + (sizeof(uint) * index);
-                return global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Parse_Lazy(this.buffer, itemIndex, this.remainingDepth);
+                int itemOffset = this.offset + (sizeof(uint) * index);
+                return global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.Parse_Lazy(this.buffer, itemOffset, this.remainingDepth);
             }
             
             public bool Contains(global::branetor.data_multimap.MapEntryData item)
@@ -454,9 +451,9 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
             [MethodImpl(MethodImplOptions.NoInlining)]
             private global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.tableReader_dee76b3c276748de82927fce0e498437_Progressive<TInputBuffer>[] CreateRow(global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.tableReader_dee76b3c276748de82927fce0e498437_Progressive<TInputBuffer>[][] items, uint rowIndex)
             {
-                var tempRow = System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.tableReader_dee76b3c276748de82927fce0e498437_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
-                items[rowIndex] = tempRow;
-                return tempRow;
+                var row = System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.tableReader_dee76b3c276748de82927fce0e498437_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
+                items[rowIndex] = row;
+                return row;
             }
             
             
@@ -496,8 +493,8 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private global::FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87DC73B5EB52B685E26C0BEEBA4.Helpers.tableReader_dee76b3c276748de82927fce0e498437_Progressive<TInputBuffer> UnsafeParseItem(int index)
             {
-                int itemIndex = this.offset + (sizeof(uint) * index);
-                return this.UnsafeParseFromOffset(itemIndex);
+                int itemOffset = this.offset + (sizeof(uint) * index);
+                return this.UnsafeParseFromOffset(itemOffset);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]

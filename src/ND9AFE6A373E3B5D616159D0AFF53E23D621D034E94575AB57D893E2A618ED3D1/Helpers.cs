@@ -238,7 +238,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 			public void RemoveAt(int index) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
 			public bool Remove(TTable item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector<bool>();
 
-			IInputBuffer IFlatBufferDeserializedVector.InputBuffer => (IInputBuffer)this.buffer;
+			IInputBuffer IFlatBufferDeserializedVector.InputBuffer => this.buffer;
 
 			int IFlatBufferDeserializedVector.ItemSize => 4;
 
@@ -445,7 +445,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 			public void RemoveAt(int index) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
 			public bool Remove(TTable item) => global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector<bool>();
 
-			IInputBuffer IFlatBufferDeserializedVector.InputBuffer => (IInputBuffer)this.buffer;
+			IInputBuffer IFlatBufferDeserializedVector.InputBuffer => this.buffer;
 
 			int IFlatBufferDeserializedVector.ItemSize => 4;
 
@@ -494,7 +494,7 @@ namespace FlatSharp.Compiler.Generated.ND9AFE6A373E3B5D616159D0AFF53E23D621D034E
 				{
 					// Each entry is parsed from its own 4-byte slot, walking forward one slot per
 					// item.
-					TTable value = (TTable)TableHelpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
+					TTable value = TableHelpers.Parse_GreedyMutable(buffer, offset, remainingDepth);
 					list.Add(value);
 					offset += 4;
 				}
