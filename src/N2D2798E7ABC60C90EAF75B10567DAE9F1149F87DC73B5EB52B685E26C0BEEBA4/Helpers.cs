@@ -43,7 +43,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
         {
         
             // The 11 bytes are the worst case for this table: 4 for the offset to its vtable, up
-            // to 3 of padding, and 4 for the Data offset. Line 67 gives back whatever goes unused,
+            // to 3 of padding, and 4 for the Data offset. `context.Offset -=` below gives back what goes unused,
             // so the reservation must never be smaller than what the steps below can write.
             var tableOffset = context.AllocateSpace(11, 4);
             spanWriter.WriteUOffset(span, offset, tableOffset);
@@ -56,8 +56,8 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
             var vtableLength = 4;
            
             var data =  value.Data;
-            // When Data is null, dataOffset stays equal to tableOffset. That makes the slot written on
-            // line 65 zero, and line 74 then skips serializing the child.
+            // When Data is null, dataOffset stays equal to tableOffset. That makes the vtable slot written
+            // below zero, and the dataOffset check at the end then skips serializing the child.
             int dataOffset = tableOffset;
             if (data != null)
             {
@@ -68,7 +68,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
                currentOffset += 4;
 
                // The vtable grows from 4 to 6 bytes only when the field is present. When
-               // vtableLength is 4, the slice on line 71 drops the field's slot, so the entry is
+               // vtableLength is 4, the Slice below drops the field's slot, so the entry is
                // absent rather than stored as zero.
                vtableLength = 6;
             }

@@ -73,7 +73,7 @@ namespace FlatSharp.Compiler.Generated.N4117A41282160AD12232F080347A9675A7913626
                 vtableLength = 8;
             }
             
-            // The entry is written before Id is checked, but nothing has been written to the
+            // The entry is written before Id is checked, but no field of the table has reached the
             // output yet when the required-property throw fires. A missing Id therefore leaves no
             // partial table in the span.
             spanWriter.WriteUShort(vtableBuffer, (ushort)(offset1 - tableOffset), 6);

@@ -144,8 +144,8 @@ namespace FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB80
         }
 
         /// <summary>
-        /// Field contexts passed along when each string is serialized. Both are marked not required
-        /// here, even though Id is checked separately above.
+        /// Field contexts passed along when each string is serialized. Neither field is deprecated
+        /// or scalar.
         /// </summary>
         private static class tableMetadata
         {
@@ -156,10 +156,10 @@ namespace FlatSharp.Compiler.Generated.ND13ABB7B3ECF5F8C4D90099311E1906A47DAFB80
             {
                 Id = new FlatSharp.Internal.TableFieldContext(
                     "branetor.string_map.MapEntry.Id",
-                    false /* required */, false /* shared strings */);
+                    false /* deprecated */, false /* scalar */);
                 Value = new FlatSharp.Internal.TableFieldContext(
                     "branetor.string_map.MapEntry.Value",
-                    false /* required */, false /* shared strings */);
+                    false /* deprecated */, false /* scalar */);
             }
         }
 
