@@ -89,14 +89,14 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
             private static global::System.Collections.Generic.IList<global::branetor.hashstring_map.MapEntry> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
                 int fieldOffset;
-                var index = vtable.OffsetOf(buffer, 0);
+                var vOffset0 = vtable.OffsetOf(buffer, 0);
                 // A zero vtable entry means the field was not written; the reader then returns
                 // null, not an empty list.
-                if (index == 0) return null;
+                if (vOffset0 == 0) return null;
 
                 // The field holds a uoffset relative to its own position; the list parser follows
                 // it from fieldOffset.
-                fieldOffset = offset + index;
+                fieldOffset = offset + vOffset0;
                 return FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C091497FB099C886C970905B370.Helpers.Parse_Lazy<TInputBuffer>(buffer, fieldOffset, remainingDepth, global::FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F3140B3C17E8CED789AC29F2AD04.Helpers.tableMetadata_f9b05a0e120540a5a1ed1e049d859f70.Entries);
             }
 
@@ -171,10 +171,10 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
             private static global::System.Collections.Generic.IList<global::branetor.hashstring_map.MapEntry> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
                 int fieldOffset;
-                var index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return null;
+                var vOffset0 = vtable.OffsetOf(buffer, 0);
+                if (vOffset0 == 0) return null;
 
-                fieldOffset = offset + index;
+                fieldOffset = offset + vOffset0;
                 return FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C091497FB099C886C970905B370.Helpers.Parse_Progressive<TInputBuffer>(buffer, fieldOffset, remainingDepth, global::FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F3140B3C17E8CED789AC29F2AD04.Helpers.tableMetadata_f9b05a0e120540a5a1ed1e049d859f70.Entries);
             }
 
@@ -184,10 +184,10 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
                 {
                     // The bit is set even when the read returned null, so an absent field is not
                     // looked up again.
-                    if ((__mask0 & global::System.Convert.ToByte(1)) == 0)
+                    if ((__mask0 & 1) == 0)
                     {
                         this.__index0Value = ReadIndex0Value(__buffer, __offset, __vtable, __remainingDepth);
-                        global::FlatSharp.Internal.SerializationHelpers.CombineMask(ref __mask0, global::System.Convert.ToByte(1));
+                        global::FlatSharp.Internal.SerializationHelpers.CombineMask(ref __mask0, 1);
                     }
 
                     return this.__index0Value;
@@ -254,10 +254,10 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
             private static global::System.Collections.Generic.IList<global::branetor.hashstring_map.MapEntry> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
                 int fieldOffset;
-                var index = vtable.OffsetOf(buffer, 0);
-                if (index == 0) return null;
+                var vOffset0 = vtable.OffsetOf(buffer, 0);
+                if (vOffset0 == 0) return null;
 
-                fieldOffset = offset + index;
+                fieldOffset = offset + vOffset0;
                 return FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C091497FB099C886C970905B370.Helpers.Parse_GreedyMutable<TInputBuffer>(buffer, fieldOffset, remainingDepth, global::FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F3140B3C17E8CED789AC29F2AD04.Helpers.tableMetadata_f9b05a0e120540a5a1ed1e049d859f70.Entries);
             }
 
@@ -280,10 +280,10 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
             // Fixed part for the table itself; it has to cover at least the 11 bytes Serialize
             // reserves plus the 6-byte vtable.
             int __maxByteSize = 21;
-            var valueArray = value.Entries;
-            if (valueArray != null)
+            var entries = value.Entries;
+            if (entries != null)
             {
-                __maxByteSize += FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C091497FB099C886C970905B370.Helpers.GetMaxSize(valueArray);
+                __maxByteSize += FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C091497FB099C886C970905B370.Helpers.GetMaxSize(entries);
             }
 
             return __maxByteSize;
@@ -299,7 +299,7 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
             int current = rootOffset + 4;
             // A 4-byte vtable holds only its two headers and so lists no fields; it grows to 6
             // when Entries is present.
-            int tableLength = 4;
+            int vtableLength = 4;
             // Room for vtable length, table size and the slot for field 0, two bytes each.
             Span<byte> vtable = stackalloc byte[6];
             var value_entries = value.Entries;
@@ -313,11 +313,11 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
                 current += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(current, 4);
                 value_offset = current;
                 current += 4;
-                tableLength = 6;
+                vtableLength = 6;
             }
             
 
-            // Written even when absent; with tableLength 4 the slice below leaves it out.
+            // Written even when absent; with vtableLength 4 the slice below leaves it out.
             spanWriter.WriteUShort(vtable, (ushort)(value_offset - rootOffset), 4);
             int tableSize = current - rootOffset;
             // Gives back the unused part of the 11 reserved bytes (7 when Entries is null, 3 in
@@ -325,11 +325,11 @@ namespace FlatSharp.Compiler.Generated.N5514177F39B688C619AEDF6019F4ACEC6D67F314
             // else is allocated.
             context.Offset -= 11 - tableSize;
             
-            spanWriter.WriteUShort(vtable, (ushort)tableLength, 0);
+            spanWriter.WriteUShort(vtable, (ushort)vtableLength, 0);
             spanWriter.WriteUShort(vtable, (ushort)tableSize, 2);
             // Only the used prefix of the vtable is passed; the returned offset is where the
             // vtable ended up.
-            int __vtableOffset = context.FinishVTable(span, vtable.Slice(0, tableLength));
+            int __vtableOffset = context.FinishVTable(span, vtable.Slice(0, vtableLength));
             // The table's first 4 bytes hold the signed distance from the vtable to the table,
             // which FlatBuffers readers use as vtable = table - soffset.
             spanWriter.WriteInt(span, rootOffset - __vtableOffset, rootOffset);
