@@ -12,22 +12,22 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
         /// </summary>
         internal static int GetMaxSize(global::System.Collections.Generic.IList<global::branetor.hashstring_map.MapEntry> value)
         {
-            int __length = value.Count;
+            int count = value.Count;
             // Sizing starts from a fixed base of 14 plus each item's 4-byte slot, and each item's
             // own maximum size is added to it. Three items at 20 each give 14 + 12 + 60 = 86.
-            int __bufferLength = 14 + (4 * __length);
+            int maxSize = 14 + (4 * count);
 
             // Arrays and List<T> get their own loops so items are read without going through the
             // IList interface. All three loops add the same per-item maximum.
             if (value is global::branetor.hashstring_map.MapEntry[] __array)
             {
-                for (int i = 0; i < __length; ++i)
+                for (int i = 0; i < count; ++i)
                 {
                     global::branetor.hashstring_map.MapEntry __item = __array[i];
                     // The sizing pass checks items with the same EnsureNonNull call that Serialize
                     // uses. Sizing and writing therefore treat the same list items alike.
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(__item);
-                    __bufferLength += global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.GetMaxSize(__item);
+                    maxSize += global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.GetMaxSize(__item);
                 }
             }
             else if (value is global::System.Collections.Generic.List<global::branetor.hashstring_map.MapEntry> __list)
@@ -36,20 +36,20 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
                 {
                     global::branetor.hashstring_map.MapEntry __item = __list[i];
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(__item);
-                    __bufferLength += global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.GetMaxSize(__item);
+                    maxSize += global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.GetMaxSize(__item);
                 }
             }
             else 
             {
-                for (int i = 0; i < __length; ++i)
+                for (int i = 0; i < count; ++i)
                 {
                     global::branetor.hashstring_map.MapEntry __item = value[i];
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(__item);
-                    __bufferLength += global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.GetMaxSize(__item);
+                    maxSize += global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.GetMaxSize(__item);
                 }
             }
 
-            return __bufferLength;
+            return maxSize;
         }
 
         /// <summary>
@@ -62,16 +62,16 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
             int offset,
             global::FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {
-            int __length = value.Count;
+            int count = value.Count;
             // Reserves the vector: a 4-byte count followed by one 4-byte slot per item. The field
             // at offset then gets a relative offset to the start of that block.
-            int __itemOffset = context.AllocateVector(4, __length, 4);
+            int vectorOffset = context.AllocateVector(4, count, 4);
 
-            spanWriter.WriteUOffset(span, offset, __itemOffset);
+            spanWriter.WriteUOffset(span, offset, vectorOffset);
             // The count goes at the start of the vector, and the first item slot follows it. If
             // the vector starts at 100, the count is at 100 and items go at 104, 108 and 112.
-            spanWriter.WriteInt(span, __length, __itemOffset);
-            __itemOffset += 4;
+            spanWriter.WriteInt(span, count, vectorOffset);
+            vectorOffset += 4;
 
             // These branch on the list type for the same reason as in GetMaxSize. Every branch
             // writes the same bytes.
@@ -83,8 +83,8 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(__item);
                     // The item writer receives this slot's position. The slot advances by 4 per
                     // item, in list order, so item i ends up at vector start + 4 + 4*i.
-                    global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.Serialize<TSpanWriter>(spanWriter, span, __item, __itemOffset, context);
-                    __itemOffset += 4;
+                    global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.Serialize<TSpanWriter>(spanWriter, span, __item, vectorOffset, context);
+                    vectorOffset += 4;
                 }
             }
             else if (value is global::System.Collections.Generic.List<global::branetor.hashstring_map.MapEntry> __list)
@@ -93,18 +93,18 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
                 {
                     global::branetor.hashstring_map.MapEntry __item = __list[i];
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(__item);
-                    global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.Serialize<TSpanWriter>(spanWriter, span, __item, __itemOffset, context);
-                    __itemOffset += 4;
+                    global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.Serialize<TSpanWriter>(spanWriter, span, __item, vectorOffset, context);
+                    vectorOffset += 4;
                 }
             }
             else
             {
-                for (int i = 0; i < __length; ++i )
+                for (int i = 0; i < count; ++i )
                 {
                     global::branetor.hashstring_map.MapEntry __item = value[i];
                     global::FlatSharp.Internal.SerializationHelpers.EnsureNonNull(__item);
-                    global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.Serialize<TSpanWriter>(spanWriter, span, __item, __itemOffset, context);
-                    __itemOffset += 4;
+                    global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.Serialize<TSpanWriter>(spanWriter, span, __item, vectorOffset, context);
+                    vectorOffset += 4;
                 }
             }
         }
@@ -363,7 +363,7 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableReader_674da7b28ce4485aa811ed02b77b7be8_Progressive<TInputBuffer>[] GetOrCreateRow(global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableReader_674da7b28ce4485aa811ed02b77b7be8_Progressive<TInputBuffer>[][] items, uint rowIndex) 
             {
-                return items[(int)rowIndex] ?? this.CreateRow(items, rowIndex);
+                return items[rowIndex] ?? this.CreateRow(items, rowIndex);
             }
 
             /// <summary>
@@ -376,7 +376,7 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
                 // Rows have room for at least ChunkSize entries, which GetAddress relies on since
                 // its column index is always below 32. A rented row may be longer than 32.
                 var row = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableReader_674da7b28ce4485aa811ed02b77b7be8_Progressive<TInputBuffer>>.Shared.Rent(32);
-                items[(int)rowIndex] = row;
+                items[rowIndex] = row;
                 return row;
             }
 
