@@ -33,7 +33,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
             // known. Line 103 returns whatever the actual layout leaves unused.
             int __objectOffset = context.AllocateSpace(26, 4);
             spanWriter.WriteUOffset(span, offset, __objectOffset);
-            int __vtableWritePos = __objectOffset + 4;
+            int __objectWritePos = __objectOffset + 4;
             int __vtableMaxLength = 4;
 
             Span<byte> __vtable = stackalloc byte[8];
@@ -52,9 +52,9 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 {
                     // The 64-bit hash is aligned to 8. Because the object is 4-aligned, this adds
                     // either 0 or 4 padding bytes.
-                    __vtableWritePos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(__vtableWritePos, 8);
-                    __index0___fieldWritePos = __vtableWritePos;
-                    __vtableWritePos += 8;
+                    __objectWritePos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(__objectWritePos, 8);
+                    __index0___fieldWritePos = __objectWritePos;
+                    __objectWritePos += 8;
                     
                     FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Serialize<TSpanWriter>(spanWriter, span, __input_Id, __index0___fieldWritePos);
                     // Vtable length grows to 6 to cover slot 0. If later slots stay absent, the
@@ -72,9 +72,9 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 {
                     // Only the 4-byte offset to the text is reserved inside the object. The text
                     // itself goes elsewhere, in line 117.
-                    __vtableWritePos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(__vtableWritePos, 4);
-                    __index1___fieldWritePos = __vtableWritePos;
-                    __vtableWritePos += 4;
+                    __objectWritePos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(__objectWritePos, 4);
+                    __index1___fieldWritePos = __objectWritePos;
+                    __objectWritePos += 4;
                     
                     // A present text needs the full 8-byte vtable. With only the hash present it
                     // stays at 6, and with neither it stays at 4.
@@ -84,7 +84,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
             }
 
             // update object length
-            int objectSize = __vtableWritePos - __objectOffset;
+            int objectSize = __objectWritePos - __objectOffset;
             // Hands back unused reserved bytes. If the object starts at a multiple of 8 plus 4,
             // the hash sits at +4 with no padding and the size is 16, so 10 bytes are returned.
             // Starting at a multiple of 8 gives 4 padding bytes, a size of 20, and 6 bytes
@@ -224,9 +224,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 }
                 
                 int dataOffset = offset + fieldOffset;
-                var result = FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
-
-                return result;
+                return FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -243,9 +241,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 }
                 
                 int dataOffset = offset + fieldOffset;
-                var result = FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
-
-                return result;
+                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
             }
         }
 
@@ -350,9 +346,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 }
                 
                 int dataOffset = offset + fieldOffset;
-                var result = FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
-
-                return result;
+                return FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -367,9 +361,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 }
                 
                 int dataOffset = offset + fieldOffset;
-                var result = FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
-
-                return result;
+                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
             }
         }
 
@@ -471,9 +463,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 }
                 
                 int dataOffset = offset + fieldOffset;
-                var result = FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
-
-                return result;
+                return FlatSharp.Compiler.Generated.ND5802027154E3862E3DC1ECBFAC480E0946C1D3F83FAE1301753B92402055A9E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -488,9 +478,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 }
                 
                 int dataOffset = offset + fieldOffset;
-                var result = FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
-
-                return result;
+                return FlatSharp.Compiler.Generated.N713267F71061CB50DD0B6E0459A8B28F01DB10694EEF7B2C6253EFEEF1AAB66E.Helpers.Parse<TInputBuffer>(buffer, dataOffset, remainingDepth);
             }
         }
         /// <summary>
