@@ -375,7 +375,7 @@ namespace FlatSharp.Compiler.Generated.N03D935F18981E865732656388637D9393D6F2C09
             {
                 // Rows have room for at least ChunkSize entries, which GetAddress relies on since
                 // its column index is always below 32. A rented row may be longer than 32.
-                var row = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableReader_674da7b28ce4485aa811ed02b77b7be8_Progressive<TInputBuffer>>.Shared.Rent(32);
+                var row = global::System.Buffers.ArrayPool<global::FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225E9E942CF11404A5B4AB8F59E.Helpers.tableReader_674da7b28ce4485aa811ed02b77b7be8_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
                 items[rowIndex] = row;
                 return row;
             }

@@ -391,7 +391,7 @@ namespace FlatSharp.Compiler.Generated.N1BDE3348092CAE42E42E89972713624039D74A37
             {
                 // Rent can return more than 32 slots. GetAddress only ever addresses the first
                 // ChunkSize of them.
-                var subArray = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.NDB5D4E54C1EE7615EDDF3D0D266A9852797B10D2A5AAF3CED7C82397A0906CC0.Helpers.tableReader_80762667b9634db8871fff021c82a807_Progressive<TInputBuffer>>.Shared.Rent(32);
+                var subArray = System.Buffers.ArrayPool<FlatSharp.Compiler.Generated.NDB5D4E54C1EE7615EDDF3D0D266A9852797B10D2A5AAF3CED7C82397A0906CC0.Helpers.tableReader_80762667b9634db8871fff021c82a807_Progressive<TInputBuffer>>.Shared.Rent((int)ChunkSize);
 
                 items[rowIndex] = subArray;
                 return subArray;
