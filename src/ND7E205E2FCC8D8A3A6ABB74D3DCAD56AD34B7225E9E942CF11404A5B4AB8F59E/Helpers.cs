@@ -30,7 +30,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, Span<byte> span, branetor.hashstring_map.MapEntry value, int offset, FlatSharp.Internal.SerializationContext context) where TSpanWriter : ISpanWriter
         {
             // Reserves the worst-case 26 bytes at 4-byte alignment before the field positions are
-            // known. Line 103 returns whatever the actual layout leaves unused.
+            // known. `context.Offset -=` below returns whatever the actual layout leaves unused.
             int __objectOffset = context.AllocateSpace(26, 4);
             spanWriter.WriteUOffset(span, offset, __objectOffset);
             int __objectWritePos = __objectOffset + 4;
@@ -65,13 +65,13 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
             }
 
             // Declared outside the block because the text is written only after the vtable is
-            // closed, at line 115.
+            // closed, at the end of this method.
             int __index1___fieldWritePos = __objectOffset;
             {
                 if (__input_Value is not null)
                 {
                     // Only the 4-byte offset to the text is reserved inside the object. The text
-                    // itself goes elsewhere, in line 117.
+                    // itself goes elsewhere, at the end of this method.
                     __objectWritePos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(__objectWritePos, 4);
                     __index1___fieldWritePos = __objectWritePos;
                     __objectWritePos += 4;
@@ -89,7 +89,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
             // the hash sits at +4 with no padding and the size is 16, so 10 bytes are returned.
             // Starting at a multiple of 8 gives 4 padding bytes, a size of 20, and 6 bytes
             // returned. This only works while this object is the latest allocation, so nothing may
-            // be allocated between line 63 and here.
+            // be allocated between AllocateSpace and here.
             context.Offset -= 26 - objectSize;
 
             // close out vtable
@@ -108,7 +108,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
             // write out all object field values
             {
                 // Serialising the text allocates more space in the context, so it must come after
-                // the object size was trimmed at line 103. Doing it earlier would break that
+                // the object size was trimmed above. Doing it earlier would break that
                 // trimming.
                 if (__index1___fieldWritePos != __objectOffset)
                 {
@@ -218,7 +218,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 // return default
                 if (fieldOffset == 0)
                 {
-                    // 0 is the default that the serialiser omits at line 76, so absent and zero
+                    // 0 is the default that Serialize omits, so absent and zero
                     // read the same.
                     return 0;
                 }
@@ -235,7 +235,7 @@ namespace FlatSharp.Compiler.Generated.ND7E205E2FCC8D8A3A6ABB74D3DCAD56AD34B7225
                 // return default
                 if (fieldOffset == 0)
                 {
-                    // Returns null when the field is absent, matching line 90, where a null text
+                    // Returns null when the field is absent, matching Serialize, where a null text
                     // is not written.
                     return default;
                 }
