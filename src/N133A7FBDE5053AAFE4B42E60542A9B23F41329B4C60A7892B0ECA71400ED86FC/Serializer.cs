@@ -465,4 +465,3 @@ namespace FlatSharp.Compiler.Generated.N133A7FBDE5053AAFE4B42E60542A9B23F41329B4
         }
     }
 }
-#pragma warning restore CS1591

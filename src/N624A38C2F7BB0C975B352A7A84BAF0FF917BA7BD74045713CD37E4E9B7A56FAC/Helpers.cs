@@ -12,7 +12,6 @@ namespace FlatSharp.Compiler.Generated.N624A38C2F7BB0C975B352A7A84BAF0FF917BA7BD
     using System.Threading;
     using System.Collections.Concurrent;
     using System.Runtime.CompilerServices;
-    using System.Diagnostics.CodeAnalysis;
     using FlatSharp;
     using FlatSharp.Attributes;
     using FlatSharp.Internal;
