@@ -43,7 +43,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
         {
         
             // The 11 bytes are the worst case for this table: 4 for the offset to its vtable, up
-            // to 3 of padding, and 4 for the Data offset. `context.Offset -=` below gives back what goes unused,
+            // to 3 of padding, and 4 for the Data offset. The trim below gives back what goes unused,
             // so the reservation must never be smaller than what the steps below can write.
             var tableOffset = context.AllocateSpace(11, 4);
             spanWriter.WriteUOffset(span, offset, tableOffset);
@@ -56,7 +56,7 @@ namespace FlatSharp.Compiler.Generated.N2D2798E7ABC60C90EAF75B10567DAE9F1149F87D
             var vtableLength = 4;
            
             var data =  value.Data;
-            // When Data is null, dataOffset stays equal to tableOffset. That makes the vtable slot written
+            // When Data is null, dataOffset stays equal to tableOffset. That makes the slot written
             // below zero, and the dataOffset check at the end then skips serializing the child.
             int dataOffset = tableOffset;
             if (data != null)
